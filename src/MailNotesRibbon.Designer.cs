@@ -36,7 +36,7 @@ namespace NotesAddin
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MailNotesRibbon));
             this.uxNotesTabMsg = new Microsoft.Office.Tools.Ribbon.RibbonTab();
             this.uxNotesGroup = new Microsoft.Office.Tools.Ribbon.RibbonGroup();
-            this.splitButton1 = new Microsoft.Office.Tools.Ribbon.RibbonSplitButton();
+            this.uxShowNotes = new Microsoft.Office.Tools.Ribbon.RibbonSplitButton();
             this.uxShowNotesSub = new Microsoft.Office.Tools.Ribbon.RibbonButton();
             this.uxOptions = new Microsoft.Office.Tools.Ribbon.RibbonButton();
             this.uxNotesTabMsg.SuspendLayout();
@@ -53,19 +53,19 @@ namespace NotesAddin
             // 
             // uxNotesGroup
             // 
-            this.uxNotesGroup.Items.Add(this.splitButton1);
+            this.uxNotesGroup.Items.Add(this.uxShowNotes);
             this.uxNotesGroup.Label = "Notes";
             this.uxNotesGroup.Name = "uxNotesGroup";
             // 
-            // splitButton1
+            // uxShowNotes
             // 
-            this.splitButton1.ControlSize = Microsoft.Office.Core.RibbonControlSize.RibbonControlSizeLarge;
-            this.splitButton1.Image = ((System.Drawing.Image)(resources.GetObject("splitButton1.Image")));
-            this.splitButton1.Items.Add(this.uxShowNotesSub);
-            this.splitButton1.Items.Add(this.uxOptions);
-            this.splitButton1.Label = "Notes";
-            this.splitButton1.Name = "splitButton1";
-            this.splitButton1.Click += new System.EventHandler<Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs>(this.uxShowNotes_Click);
+            this.uxShowNotes.ControlSize = Microsoft.Office.Core.RibbonControlSize.RibbonControlSizeLarge;
+            this.uxShowNotes.Image = ((System.Drawing.Image)(resources.GetObject("uxShowNotes.Image")));
+            this.uxShowNotes.Items.Add(this.uxShowNotesSub);
+            this.uxShowNotes.Items.Add(this.uxOptions);
+            this.uxShowNotes.Label = "Notes";
+            this.uxShowNotes.Name = "uxShowNotes";
+            this.uxShowNotes.Click += new System.EventHandler<Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs>(this.uxShowNotes_Click);
             // 
             // uxShowNotesSub
             // 
@@ -101,7 +101,7 @@ namespace NotesAddin
 
         internal Microsoft.Office.Tools.Ribbon.RibbonTab uxNotesTabMsg;
         internal Microsoft.Office.Tools.Ribbon.RibbonGroup uxNotesGroup;
-        internal Microsoft.Office.Tools.Ribbon.RibbonSplitButton splitButton1;
+        internal Microsoft.Office.Tools.Ribbon.RibbonSplitButton uxShowNotes;
         internal Microsoft.Office.Tools.Ribbon.RibbonButton uxShowNotesSub;
         internal Microsoft.Office.Tools.Ribbon.RibbonButton uxOptions;
     }

@@ -55,7 +55,7 @@ public class NotesAddinTests
         Form notes = Click(ribbon, "uxShowNotesSub");
         Assert.Equal("Notes - Quarterly report", notes.Text);
         Assert.Equal("old", notes.Controls[0].Text);
-        Assert.Null(Click(ribbon, "splitButton1"));
+        Assert.Null(Click(ribbon, "uxShowNotes"));
         notes.Controls[0].Text = "new";
         notes.Close();
         Assert.Equal("new", File.ReadAllText(Path.Combine(this.folder, "0001.txt")));
@@ -87,6 +87,6 @@ public class NotesAddinTests
     [Fact]
     public void ShowNotesWithoutAnInspectorOpensNothing()
     {
-        Assert.Null(Click(Open(Mail, null), "splitButton1"));
+        Assert.Null(Click(Open(Mail, null), "uxShowNotes"));
     }
 }
