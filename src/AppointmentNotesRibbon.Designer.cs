@@ -84,7 +84,7 @@ namespace NotesAddin
             this.Name = "AppointmentNotesRibbon";
             this.RibbonType = "Microsoft.Outlook.Appointment";
             this.Tabs.Add(this.uxNotesTabApp);
-            this.Load += new System.EventHandler<Microsoft.Office.Tools.Ribbon.RibbonUIEventArgs>(this.NotesRibbon_Load);
+            this.Load += new System.EventHandler<Microsoft.Office.Tools.Ribbon.RibbonUIEventArgs>(this.AppointmentNotesRibbon_Load);
             this.uxNotesTabApp.ResumeLayout(false);
             this.uxNotesTabApp.PerformLayout();
             this.uxNotesGroup.ResumeLayout(false);

@@ -13,7 +13,7 @@ namespace NotesAddin
         {
             InitializeComponent();
         }
-        private void NotesRibbon_Load(object sender, RibbonUIEventArgs e)
+        private void AppointmentNotesRibbon_Load(object sender, RibbonUIEventArgs e)
         {
           // Each appointment window gets its own handler; "as" passes null when Context is not an
           // Inspector.
